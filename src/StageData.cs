@@ -23,7 +23,7 @@ public partial class StageData
 		_dataArrow = stageDefaultArrowData;
 		_dataBorder = stageDefaultBorderData;
 		_dataVolution = stageDefaultVolutionData;
-		_dataColor = stageDefaultColorMuskData;
+		_dataColor = stageDefaultColorMaskData;
 		_dataSand = stageDefaultSandData;
 		_dataMud = stageDefaultMudData;
 		_dataPao = stageDefaultPaoData;
